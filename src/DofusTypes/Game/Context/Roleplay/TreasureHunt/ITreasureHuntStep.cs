@@ -1,0 +1,12 @@
+using FriendlyBot.API.Managers.Core.DofusBot;
+using FriendlyBot.API.Utility;
+
+namespace FriendlyBot.API.DofusTypes.Game.Context.Roleplay.TreasureHunt
+{
+    /// <summary>
+    /// One known step of a treasure hunt.
+    /// </summary>
+    public interface ITreasureHuntStep : INetworkMessage
+    {
+    }
+}
