@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Linq.Expressions;
 using FriendlyBot.API.DofusMessages.Game.Alliance;
 using FriendlyBot.API.DofusMessages.Game.Character.Stats;
